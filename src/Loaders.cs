@@ -1,0 +1,3 @@
+namespace Loaders;
+public class AssetRefHolderMono : UnityEngine.Object { }
+public class AssetRefSpriteLoaderMono : AssetRefHolderMono { }
