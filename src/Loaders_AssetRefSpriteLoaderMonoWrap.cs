@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using System.Collections.Concurrent;
 
 public class Loaders_AssetRefSpriteLoaderMonoWrap
 {
